@@ -43,6 +43,8 @@ public class GameManagerTests
     public void StartShowsTheTitle()
     {
         Assert.That(Labels(Shows(0)), Is.EqualTo(new[] { "Play", "About", "Exit" }));
+        Play(2); // Exit
+        Assert.That(quit, Is.True);
     }
 
     [Test]
@@ -51,6 +53,7 @@ public class GameManagerTests
         Assert.That(Labels(Shows(1, 0)), Is.EqualTo(new[] { "A", "B", "C" }));
         Shows(2, 0, 0);
         Shows(2, 0, 1);
+        Shows(2, 0, 2);
     }
 
     [Test]
@@ -58,6 +61,7 @@ public class GameManagerTests
     {
         Shows(3, 0, 0, 0); // Restart and Quit, the third button hidden
         Shows(4, 0, 0, 1);
+        Shows(5, 0, 0, 2);
     }
 
     [Test]

@@ -82,15 +82,7 @@ public class GameManager : MonoBehaviour
             }
         }
     
-        if( optionSelected == 2)
-        {
-            if (location == 2) 
-            {
-                goToLocation(4);
-            }
-
-        }
-        if (optionSelected == 3)
+        if (optionSelected == 2)
         {
             if (location == 0) 
             {

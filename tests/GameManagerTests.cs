@@ -73,9 +73,13 @@ public class GameManagerTests
     }
 
     [Test]
-    public void AboutOnTheTitleShowsAbout()
+    public void AboutShowsAboutWithTheTitlesButtons()
     {
         Shows(6, 1);
+        Shows(1, 1, 0);
+        Shows(6, 1, 1);
+        Play(1, 2);
+        Assert.That(quit, Is.True);
     }
 
     [Test]

@@ -44,7 +44,7 @@ public class GameManager : MonoBehaviour
     {
         if(optionSelected == 0) //option1 is selected
         {
-            if(location == 0)// title
+            if(location == 0 || location == 6)// title
             {
                 goToLocation(1);
             }
@@ -63,7 +63,7 @@ public class GameManager : MonoBehaviour
         }
         if( optionSelected == 1)// Option2 is selected
         {
-            if ( location == 0) // home screen
+            if ( location == 0 || location == 6) // home screen
             {
                 goToLocation(6);// about section
             }
@@ -84,7 +84,7 @@ public class GameManager : MonoBehaviour
     
         if (optionSelected == 2)
         {
-            if (location == 0) 
+            if (location == 0 || location == 6) 
             {
                 Application.Quit();
             }

@@ -101,7 +101,7 @@ public class GameManager : MonoBehaviour
 
     }
 
-    public void EndGame(int index)//FigURES OUT How GAME WILL END
+    public void EndGame(int index)//Figures out how game will end
     {
         Debug.Log(string.Format("Game Over: {0}", index));
     }
